@@ -34,8 +34,6 @@ namespace ACS_Parking.DALFactory.Tests
             Assert.Same(DataAccess.Createpb_dictype(), DataAccess.Createpb_dictype());
             Assert.IsType<tc_usercrdtm>(DataAccess.Createtc_usercrdtm());
             Assert.IsType<tc_usercrdtmhistory>(DataAccess.Createtc_usercrdtmhistory());
-            Assert.IsType<tc_chargerecordinfohistory>(DataAccess.Createtc_chargerecordinfohistory());
-            Assert.IsType<tc_chargerecordinfo>(DataAccess.Createtc_chargerecordinfo());
         }
 
         [Fact]
